@@ -3,6 +3,7 @@ using MacroDeck.Localization;
 using MacroDeck.Ui.Components;
 using MacroDeck.Ui.Config;
 using MacroDeck.Ui.Model.Resources;
+using MacroDeckHost.Localization;
 
 var strings = MacroDeckStrings.LocalizationCatalog;
 
@@ -34,3 +35,7 @@ var layer = new UiLayer
     ],
 };
 Console.WriteLine(layer.ToNode().ToJsonString(indented));
+
+var appStrings = AppStrings.LocalizationCatalog;
+Console.WriteLine(appStrings.Resolve(AppStrings.Integrations.Page.EnabledSubtitle(3, 5), "en"));
+Console.WriteLine(appStrings.Resolve(AppStrings.Integrations.Page.DisableMessage(AppStrings.Integrations.Page.FallbackIntegrationName()), "en"));

@@ -58,7 +58,6 @@ public static partial class AppStrings
             public static MacroDeck.Localization.LocalizedString StatusStarting() => new(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Detail.StatusStarting"));
             public static MacroDeck.Localization.LocalizedString TryItAction() => new(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Detail.TryItAction"));
             public static MacroDeck.Localization.LocalizedString UsageTruncatedNote() => new(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Detail.UsageTruncatedNote"));
-            public static MacroDeck.Localization.LocalizedString VariablesTab() => new(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Detail.VariablesTab"));
             public static MacroDeck.Localization.LocalizedString VersionFieldLabel() => new(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Detail.VersionFieldLabel"));
         }
 

@@ -118,23 +118,23 @@ namespace MacroDeckHost.Localization
             {
                 public static partial class Issues
                 {
-                    public static MacroDeck.Localization.LocalizedString DuplicateAccountDescription(MacroDeck.Localization.LocalizedText title) => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.DuplicateAccountDescription"), new global::System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    public static MacroDeck.Localization.LocalizedString DuplicateAccountDescription(MacroDeck.Localization.LocalizedText title) => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.DuplicateAccountDescription"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["title"] = title
                     });
                     public static MacroDeck.Localization.LocalizedString DuplicateAccountTitle() => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.DuplicateAccountTitle"));
-                    public static MacroDeck.Localization.LocalizedString MissingScopeDescription(MacroDeck.Localization.LocalizedText events) => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.MissingScopeDescription"), new global::System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    public static MacroDeck.Localization.LocalizedString MissingScopeDescription(MacroDeck.Localization.LocalizedText events) => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.MissingScopeDescription"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["events"] = events
                     });
-                    public static MacroDeck.Localization.LocalizedString MissingScopeTitle(MacroDeck.Localization.LocalizedText account) => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.MissingScopeTitle"), new global::System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    public static MacroDeck.Localization.LocalizedString MissingScopeTitle(MacroDeck.Localization.LocalizedText account) => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.MissingScopeTitle"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["account"] = account
                     });
                     public static MacroDeck.Localization.LocalizedString ReconnectAccountResolution() => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.ReconnectAccountResolution"));
                     public static MacroDeck.Localization.LocalizedString ReconnectAction() => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.ReconnectAction"));
                     public static MacroDeck.Localization.LocalizedString SignInExpiredDescription() => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.SignInExpiredDescription"));
-                    public static MacroDeck.Localization.LocalizedString SignInExpiredTitle(MacroDeck.Localization.LocalizedText account) => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.SignInExpiredTitle"), new global::System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    public static MacroDeck.Localization.LocalizedString SignInExpiredTitle(MacroDeck.Localization.LocalizedText account) => new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Twitch.Issues.SignInExpiredTitle"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["account"] = account
                     });

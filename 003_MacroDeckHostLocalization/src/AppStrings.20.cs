@@ -77,7 +77,7 @@ public static partial class AppStrings
                     // The argument dictionary is keyed with an ordinal comparer, so "query" must
                     // match the placeholder name in the translated text exactly, including case. A
                     // translation that spells it "Query" would not find this value.
-                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Config.NoLocationFound"), new System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Config.NoLocationFound"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["query"] = query,
                     });
@@ -126,7 +126,7 @@ public static partial class AppStrings
                     // The argument is stored under "temperature", not "value" as in the other
                     // detail lookups. Renaming either the parameter or the key does not rename the
                     // placeholder in the translations, so all three must change together.
-                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.FeelsLike"), new System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.FeelsLike"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["temperature"] = temperature,
                     });
@@ -148,7 +148,7 @@ public static partial class AppStrings
                     // The key "value" is matched ordinally against the placeholder in the
                     // HumidityValue text. The value goes in as the LocalizedText it was given, and
                     // no formatting or unit is added at this point.
-                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.HumidityValue"), new System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.HumidityValue"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["value"] = value,
                     });
@@ -170,7 +170,7 @@ public static partial class AppStrings
                     // PrecipitationImperial and PrecipitationMetric take the same "value" argument
                     // and differ only in their key. The caller chooses the unit system by choosing
                     // the method, and the unit text comes from the translation.
-                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.PrecipitationImperial"), new System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.PrecipitationImperial"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["value"] = value,
                     });
@@ -179,7 +179,7 @@ public static partial class AppStrings
                 {
                     // The metric twin of PrecipitationImperial uses the same placeholder name, so
                     // one caller-side value can be routed to either key.
-                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.PrecipitationMetric"), new System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.PrecipitationMetric"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["value"] = value,
                     });
@@ -209,7 +209,7 @@ public static partial class AppStrings
                     // WindImperial and WindMetric mirror the precipitation pair. The unit system
                     // is decided only by which key is used, and the argument name "value" must
                     // match both translations.
-                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.WindImperial"), new System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.WindImperial"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["value"] = value,
                     });
@@ -218,7 +218,7 @@ public static partial class AppStrings
                 {
                     // The metric counterpart of WindImperial uses the same ordinal "value"
                     // placeholder.
-                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.WindMetric"), new System.Collections.Generic.Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                    return new MacroDeck.Localization.LocalizedString(new MacroDeck.Localization.LocalizationKey(LocalizationScope, "Integrations.Weather.Details.WindMetric"), new global::System.Collections.Generic.Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                     {
                         ["value"] = value,
                     });

@@ -90,7 +90,7 @@ public static partial class AppStrings
                 /// including zero or negative values.
                 /// </summary>
                 public static LocalizedString EnterValidPort(int defaultPort) =>
-                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.EnterValidPort"), new System.Collections.Generic.Dictionary<string, object?> { ["defaultPort"] = defaultPort });
+                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.EnterValidPort"), new global::System.Collections.Generic.Dictionary<string, object?> { ["defaultPort"] = defaultPort });
 
                 public static LocalizedString HostDescription() => new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.HostDescription"));
 
@@ -107,7 +107,7 @@ public static partial class AppStrings
                 /// for different endpoints never share arguments.
                 /// </summary>
                 public static LocalizedString NotMeldStudio(LocalizedText host, int port) =>
-                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.NotMeldStudio"), new System.Collections.Generic.Dictionary<string, object?> { ["host"] = host, ["port"] = port });
+                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.NotMeldStudio"), new global::System.Collections.Generic.Dictionary<string, object?> { ["host"] = host, ["port"] = port });
 
                 public static LocalizedString PortDescription() => new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.PortDescription"));
 
@@ -120,7 +120,7 @@ public static partial class AppStrings
                 /// leave that entry's text unfilled.
                 /// </summary>
                 public static LocalizedString RemoteWarningDescription(LocalizedText host, int port) =>
-                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.RemoteWarningDescription"), new System.Collections.Generic.Dictionary<string, object?> { ["host"] = host, ["port"] = port });
+                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.RemoteWarningDescription"), new global::System.Collections.Generic.Dictionary<string, object?> { ["host"] = host, ["port"] = port });
 
                 public static LocalizedString RemoteWarningTitle() => new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.RemoteWarningTitle"));
 
@@ -133,7 +133,7 @@ public static partial class AppStrings
                 /// can be worded independently even though they take identical values.
                 /// </summary>
                 public static LocalizedString Unreachable(LocalizedText host, int port) =>
-                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.Unreachable"), new System.Collections.Generic.Dictionary<string, object?> { ["host"] = host, ["port"] = port });
+                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Config.Unreachable"), new global::System.Collections.Generic.Dictionary<string, object?> { ["host"] = host, ["port"] = port });
             }
 
             /// <summary>
@@ -147,7 +147,7 @@ public static partial class AppStrings
                 /// name passed by the caller and no failure detail.
                 /// </summary>
                 public static LocalizedString CouldNotWriteVariable(LocalizedText variable) =>
-                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.CouldNotWriteVariable"), new System.Collections.Generic.Dictionary<string, object?> { ["variable"] = variable });
+                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.CouldNotWriteVariable"), new global::System.Collections.Generic.Dictionary<string, object?> { ["variable"] = variable });
 
                 public static LocalizedString NoSceneStaged() => new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.NoSceneStaged"));
 
@@ -156,7 +156,7 @@ public static partial class AppStrings
                 /// the type label instead of each type getting its own key.
                 /// </summary>
                 public static LocalizedString NoTargetSelected(LocalizedText kind) =>
-                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.NoTargetSelected"), new System.Collections.Generic.Dictionary<string, object?> { ["kind"] = kind });
+                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.NoTargetSelected"), new global::System.Collections.Generic.Dictionary<string, object?> { ["kind"] = kind });
 
                 public static LocalizedString NoTargetVariable() => new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.NoTargetVariable"));
 
@@ -169,7 +169,7 @@ public static partial class AppStrings
                 /// belongs, because both share one type and the compiler cannot catch it.
                 /// </summary>
                 public static LocalizedString TargetNoLongerInSession(LocalizedText kind, LocalizedText id) =>
-                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.TargetNoLongerInSession"), new System.Collections.Generic.Dictionary<string, object?> { ["kind"] = kind, ["id"] = id });
+                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.TargetNoLongerInSession"), new global::System.Collections.Generic.Dictionary<string, object?> { ["kind"] = kind, ["id"] = id });
 
                 /// <summary>
                 /// This follows the same shape as TargetNoLongerInSession, but the second
@@ -177,7 +177,7 @@ public static partial class AppStrings
                 /// {value}.
                 /// </summary>
                 public static LocalizedString TargetNotFound(LocalizedText kind, LocalizedText value) =>
-                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.TargetNotFound"), new System.Collections.Generic.Dictionary<string, object?> { ["kind"] = kind, ["value"] = value });
+                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.TargetNotFound"), new global::System.Collections.Generic.Dictionary<string, object?> { ["kind"] = kind, ["value"] = value });
 
                 public static LocalizedString VolumeNotReported() => new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Errors.VolumeNotReported"));
             }
@@ -273,14 +273,14 @@ public static partial class AppStrings
                 /// translated text.
                 /// </summary>
                 public static LocalizedString NameInScene(LocalizedText name, LocalizedText sceneName) =>
-                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Options.NameInScene"), new System.Collections.Generic.Dictionary<string, object?> { ["name"] = name, ["sceneName"] = sceneName });
+                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Options.NameInScene"), new global::System.Collections.Generic.Dictionary<string, object?> { ["name"] = name, ["sceneName"] = sceneName });
 
                 /// <summary>
                 /// This mirrors NameInScene with "layerName" in place of "sceneName". The two keys
                 /// are distinct, so one translation cannot stand in for the other.
                 /// </summary>
                 public static LocalizedString NameOnLayer(LocalizedText name, LocalizedText layerName) =>
-                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Options.NameOnLayer"), new System.Collections.Generic.Dictionary<string, object?> { ["name"] = name, ["layerName"] = layerName });
+                    new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Options.NameOnLayer"), new global::System.Collections.Generic.Dictionary<string, object?> { ["name"] = name, ["layerName"] = layerName });
 
                 public static LocalizedString Off() => new(new LocalizationKey(LocalizationScope, "Integrations.Meld.Options.Off"));
 

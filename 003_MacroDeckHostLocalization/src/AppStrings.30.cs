@@ -32,7 +32,7 @@ public static partial class AppStrings
                 /// renaming the key string without updating the translation files leaves this entry
                 /// unresolved.
                 /// </summary>
-                public static LocalizedString Unreachable(LocalizedText address) => new(new LocalizationKey(LocalizationScope, "Integrations.StreamlabsDesktop.Config.Unreachable"), new Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                public static LocalizedString Unreachable(LocalizedText address) => new(new LocalizationKey(LocalizationScope, "Integrations.StreamlabsDesktop.Config.Unreachable"), new Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                 {
                     ["address"] = address
                 });
@@ -50,7 +50,7 @@ public static partial class AppStrings
                 /// The placeholder key "source" must match the name used in the translated text for
                 /// this key, compared ordinally.
                 /// </summary>
-                public static LocalizedString AudioSourceNotFound(LocalizedText source) => new(new LocalizationKey(LocalizationScope, "Integrations.StreamlabsDesktop.Errors.AudioSourceNotFound"), new Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                public static LocalizedString AudioSourceNotFound(LocalizedText source) => new(new LocalizationKey(LocalizationScope, "Integrations.StreamlabsDesktop.Errors.AudioSourceNotFound"), new Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                 {
                     ["source"] = source
                 });
@@ -59,7 +59,7 @@ public static partial class AppStrings
                 /// The placeholder key "variable" is matched ordinally against the translated text;
                 /// renaming it here requires the same rename in every language file.
                 /// </summary>
-                public static LocalizedString CouldNotWriteVariable(LocalizedText variable) => new(new LocalizationKey(LocalizationScope, "Integrations.StreamlabsDesktop.Errors.CouldNotWriteVariable"), new Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                public static LocalizedString CouldNotWriteVariable(LocalizedText variable) => new(new LocalizationKey(LocalizationScope, "Integrations.StreamlabsDesktop.Errors.CouldNotWriteVariable"), new Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                 {
                     ["variable"] = variable
                 });
@@ -74,7 +74,7 @@ public static partial class AppStrings
                 /// The placeholder key "command" is matched ordinally against the translated text
                 /// of this key.
                 /// </summary>
-                public static LocalizedString NotASceneItemAction(LocalizedText command) => new(new LocalizationKey(LocalizationScope, "Integrations.StreamlabsDesktop.Errors.NotASceneItemAction"), new Dictionary<string, object?>(1, System.StringComparer.Ordinal)
+                public static LocalizedString NotASceneItemAction(LocalizedText command) => new(new LocalizationKey(LocalizationScope, "Integrations.StreamlabsDesktop.Errors.NotASceneItemAction"), new Dictionary<string, object?>(1, global::System.StringComparer.Ordinal)
                 {
                     ["command"] = command
                 });
@@ -92,7 +92,7 @@ public static partial class AppStrings
                 /// translations may place them in either order, since they are matched by name and
                 /// not by position.
                 /// </summary>
-                public static LocalizedString SourceNotFoundInScene(LocalizedText scene, LocalizedText source) => new(new LocalizationKey(LocalizationScope, "Integrations.StreamlabsDesktop.Errors.SourceNotFoundInScene"), new Dictionary<string, object?>(2, System.StringComparer.Ordinal)
+                public static LocalizedString SourceNotFoundInScene(LocalizedText scene, LocalizedText source) => new(new LocalizationKey(LocalizationScope, "Integrations.StreamlabsDesktop.Errors.SourceNotFoundInScene"), new Dictionary<string, object?>(2, global::System.StringComparer.Ordinal)
                 {
                     ["scene"] = scene,
                     ["source"] = source

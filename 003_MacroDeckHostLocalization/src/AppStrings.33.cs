@@ -537,7 +537,7 @@ public static partial class AppStrings
                 {
                     return new LocalizedString(
                         new LocalizationKey(LocalizationScope, "Integrations.YtmDesktop.Config.CompanionServerUnreachable"),
-                        new Dictionary<string, object>(1, System.StringComparer.Ordinal)
+                        new Dictionary<string, object>(1, global::System.StringComparer.Ordinal)
                         {
                             ["address"] = address
                         });
@@ -664,7 +664,7 @@ public static partial class AppStrings
                 {
                     return new LocalizedString(
                         new LocalizationKey(LocalizationScope, "Integrations.YtmDesktop.Errors.ApiRejected"),
-                        new Dictionary<string, object>(1, System.StringComparer.Ordinal)
+                        new Dictionary<string, object>(1, global::System.StringComparer.Ordinal)
                         {
                             ["details"] = details
                         });
@@ -700,7 +700,7 @@ public static partial class AppStrings
                 {
                     return new LocalizedString(
                         new LocalizationKey(LocalizationScope, "Integrations.YtmDesktop.Errors.UnknownMuteMode"),
-                        new Dictionary<string, object>(1, System.StringComparer.Ordinal)
+                        new Dictionary<string, object>(1, global::System.StringComparer.Ordinal)
                         {
                             ["mode"] = mode
                         });
@@ -715,7 +715,7 @@ public static partial class AppStrings
                 {
                     return new LocalizedString(
                         new LocalizationKey(LocalizationScope, "Integrations.YtmDesktop.Errors.UnknownRatingMode"),
-                        new Dictionary<string, object>(1, System.StringComparer.Ordinal)
+                        new Dictionary<string, object>(1, global::System.StringComparer.Ordinal)
                         {
                             ["mode"] = mode
                         });

@@ -47,7 +47,7 @@ public static partial class AppStrings
             /// Gets the one-per-configuration note with a <c>{placeholder}</c> value.
             /// </summary>
             public static LocalizedString OnePerConfiguredPlaceholder(LocalizedText placeholder) => new(new LocalizationKey(LocalizationScope, "Integrations.Detail.OnePerConfiguredPlaceholder"),
-                new Dictionary<string, object>(1, System.StringComparer.Ordinal)
+                new Dictionary<string, object>(1, global::System.StringComparer.Ordinal)
                 {
                     ["placeholder"] = placeholder,
                 });
@@ -56,7 +56,7 @@ public static partial class AppStrings
             /// Gets the "REMOVAL PLANNED · on {version}" deprecation chip label.
             /// </summary>
             public static LocalizedString RemovalPlanned(LocalizedText version) => new(new LocalizationKey(LocalizationScope, "Integrations.Detail.RemovalPlanned"),
-                new Dictionary<string, object>(1, System.StringComparer.Ordinal)
+                new Dictionary<string, object>(1, global::System.StringComparer.Ordinal)
                 {
                     ["version"] = version,
                 });
@@ -65,7 +65,7 @@ public static partial class AppStrings
             /// Gets the "DEPRECATED · in {version}" deprecation chip label.
             /// </summary>
             public static LocalizedString DeprecatedIn(LocalizedText version) => new(new LocalizationKey(LocalizationScope, "Integrations.Detail.DeprecatedIn"),
-                new Dictionary<string, object>(1, System.StringComparer.Ordinal)
+                new Dictionary<string, object>(1, global::System.StringComparer.Ordinal)
                 {
                     ["version"] = version,
                 });
