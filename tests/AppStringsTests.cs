@@ -18,26 +18,19 @@ public class AppStringsTests
     }
 
     [Fact]
-    public void EveryEnglishTextHasExactlyItsAccessorsParametersAsPlaceholders()
+    public void EveryAccessorHasAnEnglishTextWithExactlyItsParametersAsPlaceholders()
     {
-        var written = 0;
         foreach (var accessor in Accessors(typeof(AppStrings)))
         {
             var arguments = accessor.GetParameters().Select(parameter => parameter.ParameterType == typeof(int) ? 0 : (object)(LocalizedText)"x").ToArray();
             var key = ((LocalizedString)accessor.Invoke(null, arguments)!).Key;
             // Resolved without arguments, a text keeps its placeholders; a key with no entry comes back as its name.
             var text = AppStrings.LocalizationCatalog.Resolve(new LocalizedString(key), "en");
-            if (text == key.Name)
-            {
-                continue;
-            }
 
-            written++;
+            Assert.NotEqual(key.Name, text);
             var placeholders = Regex.Matches(text, @"\{(\w+)\}").Select(match => match.Groups[1].Value).Distinct().Order();
             Assert.True(placeholders.SequenceEqual(accessor.GetParameters().Select(parameter => parameter.Name!).Order()), $"{key.Name}: {text}");
         }
-
-        Assert.True(written >= 50);
     }
 
     private static IEnumerable<MethodInfo> Accessors(Type type) =>
