@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 using MacroDeck.Localization;
 using MacroDeckHost.Localization;
 
-namespace MacroDeck.Tests;
+namespace Deck.Tests;
 
 public class AppStringsTests
 {

@@ -1,6 +1,6 @@
 using MacroDeck.Localization;
 
-namespace MacroDeck.Tests;
+namespace Deck.Tests;
 
 public class LocalizationCatalogTests
 {

@@ -4,7 +4,7 @@ using MacroDeck.Ui.Components;
 using MacroDeck.Ui.Config;
 using MacroDeck.Ui.Model.Resources;
 
-namespace MacroDeck.Tests;
+namespace Deck.Tests;
 
 public class UiNodeTests
 {
