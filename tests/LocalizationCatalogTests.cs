@@ -19,6 +19,10 @@ public class LocalizationCatalogTests
 
         Assert.Equal("Sprache muss mindestens 2,5 sein", Strings.Resolve(message, "de"));
         Assert.Equal("Language must be at least 2.5", Strings.Resolve(message, "en"));
+
+        var nested = new LocalizedString(new LocalizationKey(MacroDeckStrings.LocalizationScope, "Validation.Required"),
+            new Dictionary<string, object?> { ["field"] = MacroDeckStrings.Settings.Language() });
+        Assert.Equal("Sprache ist erforderlich", Strings.Resolve(nested, "de"));
     }
 
     [Fact]

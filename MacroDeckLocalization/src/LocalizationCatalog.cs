@@ -41,6 +41,7 @@ public sealed partial class LocalizationCatalog(
     private string Format(object? argument, string locale, CultureInfo culture) => argument switch
     {
         LocalizedText text => Resolve(text, locale),
+        LocalizedString localized => Resolve(localized, locale),
         IFormattable formattable => formattable.ToString(null, culture),
         _ => argument?.ToString() ?? string.Empty,
     };
